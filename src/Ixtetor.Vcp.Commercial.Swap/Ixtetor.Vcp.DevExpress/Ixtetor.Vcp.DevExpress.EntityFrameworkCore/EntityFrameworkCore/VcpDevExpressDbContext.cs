@@ -19,3 +19,5 @@ public class VcpDevExpressDbContext : VcpDbContext<VcpDevExpressDbContext>, IVcp
         builder.ConfigureDevExpress();
     }
 }
+
+public interface IVcpDevExpressDbContext;
